@@ -1,0 +1,49 @@
+using System.IO;
+using System.Runtime.Serialization;
+
+namespace Zalvovia.EventBoard.Classes
+{
+    /// <summary>
+    /// Same pattern as the other managers, using EventsBoardStatusSetup.osl.
+    /// </summary>
+    public class EventBoardStatusConfigManager
+    {
+        /// <summary>
+        /// FileMode.Create replaces any previous colour settings.
+        /// </summary>
+        public void Write(EventBoardStatusConfig config)
+        {
+            Windows w = new Windows();
+            Stream stream = File.Open(w.GetOrCreateRoamingPath(Product.Hospitality) + "\\EventsBoardStatusSetup.osl", FileMode.Create);
+            DataContractSerializer serializer = new DataContractSerializer(typeof(EventBoardStatusConfig));
+            serializer.WriteObject(stream, config);
+            stream.Close();
+        }
+
+        /// <summary>
+        /// Returns null silently, with no debug message, when the file cannot be opened.
+        /// </summary>
+        public EventBoardStatusConfig Read()
+        {
+            Stream stream;
+            try
+            {
+                Windows w = new Windows();
+
+                stream = File.Open(w.GetOrCreateRoamingPath(Product.Hospitality) + "\\EventsBoardStatusSetup.osl", FileMode.Open);
+            }
+            catch
+            {
+                return null;
+            }
+
+            DataContractSerializer serializer = new DataContractSerializer(typeof(EventBoardStatusConfig));
+            // A malformed file throws here and the stream is not closed.
+            EventBoardStatusConfig config = (EventBoardStatusConfig)serializer.ReadObject(stream);
+
+            stream.Close();
+
+            return config;
+        }
+    }
+}
