@@ -1,11 +1,6 @@
 using System;
 using System.Linq;
 using System.Runtime.InteropServices;
-using Zalvovia.WebAPISettings.SystemHelpers;
-using static Zalvovia.AlreRia.BtrCore;
-using Zalvovia.AlreRia.Context;
-using System.Windows;
-using Zalvovia.AlreRia.BtrServices.ProcessSetup;
 
 namespace Zalvovia.AlreRia
 {

@@ -1,4 +1,3 @@
-using Zalvovia.DBContext;
 
 
 namespace Zalvovia.AlreRia
