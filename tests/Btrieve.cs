@@ -122,5 +122,46 @@ namespace Tests
             CompanyManager.SetCurrentCompany(dir);
             return CompanyManager.CurrentCompany;
         }
+    
+        /// <summary>
+        /// Items as (code, description, category), in the layout of the company's version.
+        /// </summary>
+        public static void AddItems(string dir, params string[][] items)
+        {
+            var layout = Layout(Company(dir).Version >= 19 ? "BtrInventoryV19" : "BtrInventoryV10");
+            string file = Path.Combine(dir, "accprd.dat");
+            Create(file, Record(layout).Length, new[] { 4, 15 });
+            foreach (var item in items)
+                Insert(file, Record(layout).Put(layout, "_ItemCode", item[0]).Put(layout, "_Description", item[1])
+                    .Put(layout, "_Category", item[2]));
+        }
+
+        public static void AddStores(string dir, params string[] codes)
+        {
+            var layout = Layout("BtrMultiStore");
+            string file = Path.Combine(dir, "accstore.dat");
+            Create(file, Record(layout).Length, new[] { 1, 3 });
+            foreach (var code in codes)
+                Insert(file, Record(layout).Put(layout, "_StoreCode", code));
+        }
+
+        /// <summary>
+        /// A bill with its lines as (store, item, quantity); lines are numbered from 1.
+        /// </summary>
+        public static void AddBom(string dir, string code, string finishedGood, string store, params object[][] lines)
+        {
+            var header = Layout("BtrBOMHeader");
+            string headers = Path.Combine(dir, "accbomh.dat");
+            if (!File.Exists(headers)) Create(headers, Record(header).Length, new[] { 1, 15 });
+            Insert(headers, Record(header).Put(header, "_BOMCode", code).Put(header, "_BOMDesc", code + " bill")
+                .Put(header, "_FGCode", finishedGood).Put(header, "_StoreCode", store));
+            var line = Layout("BtrBOMLine");
+            string lineFile = Path.Combine(dir, "accboml.dat");
+            if (!File.Exists(lineFile)) Create(lineFile, Record(line).Length, new[] { 1, 15, 16, 2 }, new[] { 1, 15 });
+            for (short i = 0; i < lines.Length; i++)
+                Insert(lineFile, Record(line).Put(line, "_BOMCode", code).Put(line, "_LineNo", (short)(i + 1))
+                    .Put(line, "_MultiStore", (string)lines[i][0]).Put(line, "_ItemCode", (string)lines[i][1])
+                    .Put(line, "_RMQty", (double)lines[i][2]));
+        }
     }
 }

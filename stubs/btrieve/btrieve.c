@@ -16,6 +16,7 @@
 #include <stdio.h>
 #include <stdlib.h>
 #include <string.h>
+#include <pthread.h>
 
 #define MAX_SEGS 64
 #define MAX_FILES 256
@@ -39,6 +40,7 @@ typedef struct {
 typedef struct { int handle; int current; int keyno; } posblock_t;
 
 static file_t files[MAX_FILES];
+static pthread_mutex_t lock = PTHREAD_MUTEX_INITIALIZER;
 
 static int load(file_t *f)
 {
@@ -227,7 +229,7 @@ static int stat_file(file_t *f, unsigned char *out, unsigned int *len)
     return OK;
 }
 
-short BTRCALL(unsigned short op, unsigned char *posblk, void *data, unsigned int *len,
+static short call(unsigned short op, unsigned char *posblk, void *data, unsigned int *len,
               unsigned char *keybuf, unsigned char keylen, char keynum)
 {
     posblock_t *pb = (posblock_t *)posblk;
@@ -300,4 +302,15 @@ short BTRCALL(unsigned short op, unsigned char *posblk, void *data, unsigned int
         return stat_file(f, data, len);
     }
     return INVALID_OPERATION;
+}
+
+/* One call at a time, as several threads may share the file table. */
+short BTRCALL(unsigned short op, unsigned char *posblk, void *data, unsigned int *len,
+              unsigned char *keybuf, unsigned char keylen, char keynum)
+{
+    short rc;
+    pthread_mutex_lock(&lock);
+    rc = call(op, posblk, data, len, keybuf, keylen, keynum);
+    pthread_mutex_unlock(&lock);
+    return rc;
 }

@@ -1,0 +1,84 @@
+using System.IO;
+using System.Linq;
+using Xunit;
+using Zalvovia.AlreRia;
+
+namespace Tests
+{
+    public class InventoryTests
+    {
+        static string MakeFactory(char version)
+        {
+            string dir = Btrieve.MakeCompany(version);
+            Btrieve.AddItems(dir, new[] { "BREAD", "White bread", "BAK" }, new[] { "FLOUR", "Cake flour", "RAW" },
+                new[] { "YEAST", "Dry yeast", "RAW" });
+            Btrieve.AddStores(dir, "001", "002");
+            Btrieve.AddBom(dir, "LOAF", "BREAD", "001",
+                new object[] { "002", "YEAST", 0.5 }, new object[] { "001", "FLOUR", 2.0 });
+            Btrieve.AddBom(dir, "AAA", "FLOUR", "001", new object[] { "001", "YEAST", 1.0 });
+            return dir;
+        }
+
+        [Fact]
+        public void GetBOM_ReturnsTheHeaderWithItsLinesInFileOrder_AndNullForAnUnknownCode()
+        {
+            Company company = Btrieve.Company(MakeFactory('¾'));
+            BOM bom = BOM.GetBOM(company, "LOAF");
+            Assert.Equal("LOAF bill", bom.Description);
+            Assert.Equal("BREAD", bom.FGCode);
+            Assert.Equal("001", bom.StoreCode);
+            Assert.Equal(new[] { "YEAST", "FLOUR" }, bom.Lines.Select(l => l.ItemCode));
+            Assert.Equal(new short[] { 1, 2 }, bom.Lines.Select(l => l.LineNo));
+            Assert.Equal(2.0, bom.Lines[1].Quantity);
+            Assert.Null(BOM.GetBOM(company, "NOSUCH"));
+        }
+
+        [Fact]
+        public void PopulateComponents_LinksEachLineToItsItemAndStore_AndAnUnpopulatedLineLoadsItsItem()
+        {
+            Company company = Btrieve.Company(MakeFactory('¾'));
+            BOM bom = BOM.GetBOM(company, "LOAF");
+            Assert.Equal("Dry yeast", bom.Lines[0].Item.Description);
+
+            bom.PopulateComponents();
+            Assert.Equal("002", bom.Lines[0].MultiStore.StoreCode);
+            Assert.Equal("001", bom.Lines[1].MultiStore.StoreCode);
+            Assert.Equal("Cake flour", bom.Lines[1].Item.Description);
+        }
+
+        [Theory]
+        [InlineData('¾')]
+        [InlineData('d')]
+        public void ItemsAndStores_AreFoundByCode_AndAnUnknownCodeGivesNull(char version)
+        {
+            Company company = Btrieve.Company(MakeFactory(version));
+            Inventory flour = Inventory.GetInventoryItem(company, "FLOUR");
+            Assert.Equal("Cake flour", flour.Description);
+            Assert.Equal("RAW", flour.Category);
+            Assert.Null(Inventory.GetInventoryItem(company, "SUGAR"));
+            Assert.Equal("002", MultiStore.GetStore(company, "002").StoreCode);
+            Assert.Null(MultiStore.GetStore(company, "009"));
+        }
+
+        [Fact]
+        public void InventoryLinker_FindsTheItemsOfAStoreAndTheStoresOfAnItem()
+        {
+            string dir = MakeFactory('¾');
+            var link = Btrieve.Layout("BtrInventoryLink");
+            string links = Path.Combine(dir, "accstklk.dat");
+            Btrieve.Create(links, Btrieve.Record(link).Length, new[] { 1, 18 });
+            foreach (var pair in new[] { "001FLOUR", "002FLOUR", "002YEAST" })
+                Btrieve.Insert(links, Btrieve.Record(link).Put(link, "_StoreCode", pair.Substring(0, 3)).Put(link, "_ItemCode", pair.Substring(3)));
+            Company company = Btrieve.Company(dir);
+            var items = new InventoryList(company);
+            items.LoadAll();
+            var stores = new MultiStoreList(company);
+            stores.LoadAll();
+
+            var linker = new InventoryLinker(company);
+            Assert.Equal(new[] { "FLOUR", "YEAST" }, linker.FindInventoryLinkedToStore("002", items).Select(i => i.Code));
+            Assert.Equal(new[] { "001", "002" }, linker.FindStoresLinkedToInventoryItem(items.FindInventoryItem("FLOUR"), stores).Select(s => s.StoreCode));
+            Assert.Empty(linker.FindStoresLinkedToInventoryItem("BREAD", stores));
+        }
+    }
+}
