@@ -163,5 +163,83 @@ namespace Tests
                     .Put(line, "_MultiStore", (string)lines[i][0]).Put(line, "_ItemCode", (string)lines[i][1])
                     .Put(line, "_RMQty", (double)lines[i][2]));
         }
+    
+        /// <summary>
+        /// This year's ledger periods, one a calendar month, in the layout of the company's version.
+        /// </summary>
+        public static void AddMonthlyPeriods(string dir)
+        {
+            var layout = Layout(Company(dir).Version >= 19 ? "BtrLedgerParametersV19" : "BtrLedgerParametersV10");
+            byte[] record = Record(layout);
+            int year = DateTime.Today.Year;
+            for (int month = 1; month <= 12; month++)
+            {
+                var start = new DateTime(year, month, 1);
+                record.Put(layout, "_PeriodStartThis" + month.ToString("00"), start)
+                    .Put(layout, "_PeriodEndThis" + month.ToString("00"), start.AddMonths(1).AddDays(-1));
+            }
+            string file = Path.Combine(dir, "accprmgl.dat");
+            Create(file, record.Length, new[] { 1, 2 });
+            Insert(file, record);
+        }
+
+        /// <summary>
+        /// An item's quantity in a store, booked as the first period's adjustment.
+        /// </summary>
+        public static void AddStock(string dir, string store, string item, double quantity)
+        {
+            var layout = Layout("BtrMultiStoreTrn");
+            string file = Path.Combine(dir, "accstkst.dat");
+            if (!File.Exists(file)) Create(file, Record(layout).Length, new[] { 1, 18 });
+            byte[] periods = new byte[13 * 8];
+            BitConverter.GetBytes(quantity).CopyTo(periods, 0);
+            Insert(file, Record(layout).Put(layout, "_StoreCode", store).Put(layout, "_ItemCode", item).Put(layout, "_AdjustThis", periods));
+        }
+
+        public static double Stock(string dir, string store, string item)
+        {
+            return MultiStoreTrn.GetMultiStoreTrn(Company(dir), store, item).QtyOnHand;
+        }
+
+        static Type HistoryLayout(string dir)
+        {
+            short version = Company(dir).Version;
+            return Layout(version >= 19 ? "BtrHistoryLineV19" : version >= 9 ? "BtrHistoryLineV9" : "BtrHistoryLineV8");
+        }
+
+        /// <summary>
+        /// An empty history file whose key 6 is the document number and then the document type.
+        /// </summary>
+        public static void AddHistoryFile(string dir)
+        {
+            var layout = HistoryLayout(dir);
+            int number = (int)Marshal.OffsetOf(layout, "_DocumentNumber") + 1;
+            int type = (int)Marshal.OffsetOf(layout, "_DocumentType") + 1;
+            Create(Path.Combine(dir, "acchistl.dat"), Record(layout).Length, new[] { 1, 1 }, new[] { 1, 1 }, new[] { 1, 1 },
+                new[] { 1, 1 }, new[] { 1, 1 }, new[] { 1, 1 }, new[] { number, 8, type, 2 });
+        }
+
+        /// <summary>
+        /// The history lines in file order, each as "document type/number item store quantity".
+        /// </summary>
+        public static System.Collections.Generic.List<string> History(string dir)
+        {
+            var layout = HistoryLayout(dir);
+            string item = layout.Name == "BtrHistoryLineV19" ? "_ItemCode" : "_ProductCode";
+            var lines = new System.Collections.Generic.List<string>();
+            var adapter = new BtrTableAdapter(Path.Combine(dir, "acchistl.dat"));
+            adapter.Open();
+            for (adapter.GetFirst(1); !adapter.EOF; adapter.GetNext())
+            {
+                byte[] r = adapter.UnPack();
+                Func<string, int> at = field => (int)Marshal.OffsetOf(layout, field);
+                lines.Add(string.Format("{0}/{1} {2} {3} {4}", BitConverter.ToInt16(r, at("_DocumentType")),
+                    BtrBitConverter.ToString(r, at("_DocumentNumber"), 8), BtrBitConverter.ToString(r, at(item), 15),
+                    BtrBitConverter.ToString(r, at("_MultiStore"), 3), BitConverter.ToDouble(r, at("_Qty"))));
+            }
+            adapter.Close();
+            adapter.Dispose();
+            return lines;
+        }
     }
 }

@@ -39,9 +39,8 @@ namespace Zalvovia.AlreRia
         /// <param name="btrStructure"></param>
         protected override void Pack(object btrStructure)
         {
-            // Builds a new local record rather than filling btrStructure, so the values set here
-            // stay in this object and the caller's record is left as it was.
-            BtrHistoryLineV8 btrHistoryLineV8 = new BtrHistoryLineV8();
+            // Fills the record passed in, so the caller's buffer holds the packed line.
+            BtrHistoryLineV8 btrHistoryLineV8 = (BtrHistoryLineV8)btrStructure;
             btrHistoryLineV8._UserId = _UserId;
             btrHistoryLineV8._DocumentType = BtrBitConverter.GetBytes(_DocumentType);
             btrHistoryLineV8._DocumentNumber = BtrBitConverter.GetBytes(_DocumentNumber, 8);

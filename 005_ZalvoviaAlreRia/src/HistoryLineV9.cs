@@ -22,9 +22,8 @@ namespace Zalvovia.AlreRia
 
         protected override void Pack(object btrStructure)
         {
-            // Fills a new local record, not btrStructure, so nothing packed here reaches the
-            // caller's record.
-            BtrHistoryLineV9 btrHistoryLineV9 = new BtrHistoryLineV9();
+            // Fills the record passed in, so the caller's buffer holds the packed line.
+            BtrHistoryLineV9 btrHistoryLineV9 = (BtrHistoryLineV9)btrStructure;
             btrHistoryLineV9._UserId = _UserId;
             btrHistoryLineV9._DocumentType = BtrBitConverter.GetBytes(_DocumentType);
             btrHistoryLineV9._DocumentNumber = BtrBitConverter.GetBytes(_DocumentNumber, 8);
