@@ -60,7 +60,7 @@ namespace Zalvovia.Events.Data
 
         public void Update<T>(T obj)
         {
-            Context.Create(obj);
+            Context.Update(obj);
         }
 
         /// <summary>
