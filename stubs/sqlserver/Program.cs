@@ -2,7 +2,9 @@
 // hands each statement to SQLite, one SQLite file per database in the data folder.
 //
 //   dotnet SqlServerStub.dll --data DIR [--port 1433] [--user NAME --password SECRET]
+//                            [--database NAME --schema FILE]
 //
+// --database with --schema makes that database from the T-SQL file when it does not exist yet.
 // It speaks only what Mono's SqlClient and this program's code need: PRELOGIN (no encryption),
 // LOGIN7, SQL batches and RPC sp_executesql with typed parameters; results as COLMETADATA, ROW and
 // DONE; SQLite errors as ERROR tokens. `SELECT name FROM sys.databases` lists the databases and
@@ -27,6 +29,8 @@ namespace SqlServerStub
         static string _dataFolder;
         static string _user;
         static string _password;
+        static string _database;
+        static string _schema;
 
         static int Main(string[] args)
         {
@@ -39,14 +43,26 @@ namespace SqlServerStub
                     case "--data": _dataFolder = args[i + 1]; break;
                     case "--user": _user = args[i + 1]; break;
                     case "--password": _password = args[i + 1]; break;
+                    case "--database": _database = args[i + 1]; break;
+                    case "--schema": _schema = args[i + 1]; break;
                 }
             }
             if (_dataFolder == null)
             {
-                Console.Error.WriteLine("usage: SqlServerStub --data DIR [--port 1433] [--user NAME --password SECRET]");
+                Console.Error.WriteLine("usage: SqlServerStub --data DIR [--port 1433] [--user NAME --password SECRET] [--database NAME --schema FILE]");
                 return 2;
             }
             Directory.CreateDirectory(_dataFolder);
+            if (_database != null && _schema != null && !File.Exists(DatabaseFile(_database)))
+            {
+                using (var c = new SqliteConnection("Data Source=" + DatabaseFile(_database)))
+                {
+                    c.Open();
+                    var command = c.CreateCommand();
+                    command.CommandText = Session.Translate(File.ReadAllText(_schema));
+                    command.ExecuteNonQuery();
+                }
+            }
             var listener = new TcpListener(IPAddress.Loopback, port);
             listener.Start();
             Console.WriteLine("SQL Server stand-in listening on 127.0.0.1:" + port + ", data in " + Path.GetFullPath(_dataFolder));
@@ -411,7 +427,7 @@ namespace SqlServerStub
         /// <summary>
         /// The T-SQL that the schema and the data code use, in SQLite's words.
         /// </summary>
-        static string Translate(string sql)
+        internal static string Translate(string sql)
         {
             sql = Regex.Replace(sql, @"\b(?:BIG)?INT(?:EGER)?\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)(?:\s+NOT\s+NULL)?(?:\s+PRIMARY\s+KEY)?",
                 "INTEGER PRIMARY KEY AUTOINCREMENT", RegexOptions.IgnoreCase);
