@@ -12,21 +12,30 @@ namespace Zalvovia.AlreRia
     {
         static void MakeHistoryLinesEntries(Company company, Inventory invItem, string storeCode, double qty, int periodIndex)
         {
-            int history_line_header_id = 11;
             // A fresh number is generated for every line, so each line reopens and searches the
             // history file.
             string newDocNumber = HistoryLinesDocumentNumberGenerator.GenerateNextDocumentNumber(company);
+            MakeHistoryLinesEntries(newDocNumber, invItem.Code, invItem.Description, storeCode, qty, periodIndex, DateTime.Today);
+        }
+
+        /// <summary>
+        /// Books one line of document type 11 under the given number, for CompanyManager's parent
+        /// company; the manufacturing run books its lines through this too.
+        /// </summary>
+        internal static void MakeHistoryLinesEntries(string newDocNumber, string itemCode, string description, string storeCode, double qty, int periodIndex, DateTime date)
+        {
+            int history_line_header_id = 11;
             HistoryLine historyLine = HistoryLine.NewHistoryLine();
             historyLine.UserID = 0;
             historyLine.DocumentType = (short)history_line_header_id;
             historyLine.DocumentNumber = newDocNumber;
-            historyLine.ItemCode = invItem.Code;
+            historyLine.ItemCode = itemCode;
             historyLine.SearchType = 0;
             // The period is stored offset by 101. For example, period index 0 is written as 101
             // and index 11 as 112.
             historyLine.PPeriod = (short)(100 + periodIndex + 1);
-            historyLine.DDate = DateTime.Today;
-            historyLine.Description = invItem.Description;
+            historyLine.DDate = date;
+            historyLine.Description = description;
             historyLine.Qty = qty;
             historyLine.LinkID = 0;
             historyLine.MultiStore = storeCode;

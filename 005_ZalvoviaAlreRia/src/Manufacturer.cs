@@ -10,8 +10,6 @@ namespace Zalvovia.AlreRia
     /// </summary>
     public class Manufacturer
     {
-        private const short MANUFACTURE_DOCUMENT_TYPE = 11;
-
         private Company _company;
 
         public Manufacturer(Company company)
@@ -60,21 +58,7 @@ namespace Zalvovia.AlreRia
         /// </summary>
         private void Move(string documentNumber, string itemCode, string description, string storeCode, double qty, int periodIndex, DateTime date)
         {
-            HistoryLine historyLine = HistoryLine.NewHistoryLine();
-            historyLine.UserID = 0;
-            historyLine.DocumentType = MANUFACTURE_DOCUMENT_TYPE;
-            historyLine.DocumentNumber = documentNumber;
-            historyLine.ItemCode = itemCode;
-            historyLine.SearchType = 0;
-            historyLine.PPeriod = (short)(100 + periodIndex + 1);
-            historyLine.DDate = date;
-            historyLine.Description = description;
-            historyLine.Qty = qty;
-            historyLine.LinkID = 0;
-            historyLine.MultiStore = storeCode;
-            historyLine.QtyLeft = qty;
-            historyLine.CaseLotQty = qty;
-            historyLine.Save();
+            InventoryQuantityManager.MakeHistoryLinesEntries(documentNumber, itemCode, description, storeCode, qty, periodIndex, date);
 
             MultiStoreTrn msTrn = MultiStoreTrn.GetMultiStoreTrn(_company, storeCode, itemCode);
             msTrn.AdjustThis[periodIndex] += qty;
