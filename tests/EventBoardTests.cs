@@ -74,7 +74,7 @@ namespace Tests
         }
 
         [Fact]
-        public void SqlDialog_AsksForADatabase_AndShowsTheLoginErrorOfAWrongPassword()
+        public void SqlDialog_AsksForADatabase_ShowsTheLoginErrorOfAWrongPassword_AndCancelHidesIt()
         {
             string database = _server.NewEventsDatabase();
             Sql dialog = FilledSqlDialog(SqlServer.Password);
@@ -87,6 +87,19 @@ namespace Tests
             Handle(dialog, "txtSave_Click");
             Assert.Contains("Login failed", Field<Label>(dialog, "lblMessage").Text);
             Assert.False(File.Exists(Path.Combine(_settings, "EventsDatabase.osl")));
+
+            bool hidden = false;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                Handle(dialog, "btnCancel_Click");
+                hidden = !dialog.Visible;
+                if (!hidden) dialog.Close();
+            };
+            timer.Start();
+            dialog.ShowDialog();
+            Assert.True(hidden);
         }
 
         [Fact]
