@@ -56,6 +56,23 @@ namespace Tests
         }
 
         [Fact]
+        public void AnEventWithNoGuideTimes_IsCreatedAndUpdated_AndItsDatesStayEmpty()
+        {
+            EventDataManager manager = NewManager();
+            var created = new EventMain { EventCode = 3, EventDate = DateTime.Today, EventTime = DateTime.Today.AddHours(9), Status = (int)Status.Open };
+            manager.Create(created);
+
+            EventMain loaded = manager.GetById<EventMain>(created.EventID);
+            loaded.Status = (int)Status.InProgress;
+            manager.Update(loaded);
+            EventMain updated = manager.GetById<EventMain>(created.EventID);
+            Assert.Equal((int)Status.InProgress, updated.Status);
+            Assert.Equal(DateTime.Today.AddHours(9), updated.EventTime);
+            Assert.Equal(new[] { DateTime.MinValue, DateTime.MinValue, DateTime.MinValue },
+                new[] { updated.GuideTimeIn, updated.GuideTimeOut, updated.EventTimeArchive });
+        }
+
+        [Fact]
         public void MasterQueries_KeepScheduledMastersOnDisplay_AndCountOnlyOpenDates()
         {
             EventDataManager manager = NewManager();

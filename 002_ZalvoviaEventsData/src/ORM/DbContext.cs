@@ -167,6 +167,9 @@ namespace Zalvovia.ORM
             setter.Invoke(entity, new[] { value });
         }
 
+        /// <summary>
+        /// DateTime.MinValue, which SetValue makes of a NULL date, goes back in as NULL.
+        /// </summary>
         IDbCommand Execute(IDbConnection connection, string sql, params object[] values)
         {
             IDbCommand command = connection.CreateCommand();
@@ -175,7 +178,7 @@ namespace Zalvovia.ORM
             {
                 IDbDataParameter parameter = command.CreateParameter();
                 parameter.ParameterName = "@p" + i;
-                parameter.Value = values[i] ?? DBNull.Value;
+                parameter.Value = values[i] == null || DateTime.MinValue.Equals(values[i]) ? DBNull.Value : values[i];
                 command.Parameters.Add(parameter);
             }
             return command;
