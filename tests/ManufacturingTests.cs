@@ -30,8 +30,9 @@ namespace Tests
         {
             string dir = MakeBakery(version);
             var com = new Zalvovia.AlreRia.Interop.Manufacturer { CompanyPath = dir };
+            int month = DateTime.Today.Month == 3 ? 4 : 3; // neither today's period nor the stock's first
 
-            com.Manufacture("LOAF", "001", 3, new DateTime(DateTime.Today.Year, 3, 15).ToString());
+            com.Manufacture("LOAF", "001", 3, new DateTime(DateTime.Today.Year, month, 15).ToString());
             com.Manufacture("LOAF", 1);
 
             Assert.Equal(1 + 3 + 1, Btrieve.Stock(dir, "001", "BREAD"));
@@ -42,8 +43,8 @@ namespace Tests
                 "11/00000001 BREAD 001 3", "11/00000001 YEAST 002 -1.5", "11/00000001 FLOUR 001 -6",
                 "11/00000002 BREAD 001 1", "11/00000002 YEAST 002 -0.5", "11/00000002 FLOUR 001 -2",
             }, Btrieve.History(dir));
-            var march = MultiStoreTrn.GetMultiStoreTrn(Btrieve.Company(dir), "001", "BREAD");
-            Assert.Equal(3, march.AdjustThis[2]);
+            var bread = MultiStoreTrn.GetMultiStoreTrn(Btrieve.Company(dir), "001", "BREAD");
+            Assert.Equal(3, bread.AdjustThis[month - 1]);
         }
 
         [Fact]
