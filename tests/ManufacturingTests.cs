@@ -48,11 +48,13 @@ namespace Tests
         }
 
         [Fact]
-        public void Manufacture_RefusesAnUnknownBillStoreItemOrQuantityRecord_AndADateInNoPeriod()
+        public void Manufacture_RefusesAnUnknownBillStoreItemComponentOrQuantityRecord_AndADateInNoPeriod()
         {
             string dir = MakeBakery('¾');
             Btrieve.AddBom(dir, "CAKE", "CAKE", "001", new object[] { "", "FLOUR", 1.0 });
             Btrieve.AddBom(dir, "BUN", "BREAD", "002", new object[] { "", "FLOUR", 1.0 });
+            Btrieve.AddBom(dir, "TOAST", "BREAD", "001", new object[] { "", "FLOUR", 1.0 }, new object[] { "", "SUGAR", 1.0 });
+            Btrieve.AddStock(dir, "001", "SUGAR", 5);
             var com = new Zalvovia.AlreRia.Interop.Manufacturer { CompanyPath = dir };
             string today = DateTime.Today.ToString();
 
@@ -60,6 +62,7 @@ namespace Tests
             Assert.Contains("store", Assert.Throws<ApplicationException>(() => com.Manufacture("LOAF", "009", 1, today)).Message);
             Assert.Contains("inventory item", Assert.Throws<ApplicationException>(() => com.Manufacture("CAKE", 1)).Message);
             Assert.Contains("BREAD", Assert.Throws<ApplicationException>(() => com.Manufacture("BUN", 1)).Message);
+            Assert.Contains("SUGAR", Assert.Throws<ApplicationException>(() => com.Manufacture("TOAST", 1)).Message);
             Assert.Throws<ApplicationException>(() => com.Manufacture("LOAF", "001", 1, DateTime.Today.AddYears(1).ToString()));
             Assert.Empty(Btrieve.History(dir));
             Assert.Equal(50, Btrieve.Stock(dir, "001", "FLOUR"));

@@ -19,8 +19,9 @@ namespace Zalvovia.AlreRia
 
         /// <summary>
         /// Each component line uses line quantity times qty, out of the line's store, or out of
-        /// store when the line has none. Every store must hold a quantity record for its item, or
-        /// an ApplicationException is thrown before anything is written.
+        /// store when the line has none. Every component item must exist and every store must hold
+        /// a quantity record for its item, or an ApplicationException is thrown before anything is
+        /// written.
         /// </summary>
         public void Manufacture(BOM bom, double qty, MultiStore store, Inventory item, string description, DateTime date)
         {
@@ -32,6 +33,10 @@ namespace Zalvovia.AlreRia
             {
                 string storeCode = line.MultiStore != null ? line.MultiStore.StoreCode : store.StoreCode;
                 CheckQuantityRecord(storeCode, line.ItemCode);
+                if (line.Item == null)
+                {
+                    throw new ApplicationException("Inventory item " + line.ItemCode + " could not be found.");
+                }
                 movements.Add(new KeyValuePair<BOMLine, string>(line, storeCode));
             }
 
