@@ -8,8 +8,8 @@
  * another, each RecLen bytes. Every call reads the file afresh, so two handles on one file agree.
  *
  * Operations: open (0), close (1), insert (2), update (3), get equal (5), get next (6),
- * get greater or equal (9), get first (12), create (14, a Btrieve file spec and key specs) and
- * stat (15). Keys are the record's segments joined, compared as bytes, ties broken by record
+ * get first (12), create (14, a Btrieve file spec and key specs) and stat (15, the record length
+ * alone). Keys are the record's segments joined, compared as bytes, ties broken by record
  * order; a key whose flags lack 1 (duplicates) refuses a second equal value.
  * The position block holds the handle and the current record and key number.
  */
@@ -23,7 +23,8 @@
 
 enum { OK = 0, KEY_NOT_FOUND = 4, DUPLICATE_KEY = 5, INVALID_KEY_NUMBER = 6, END_OF_FILE = 9,
        FILE_NOT_FOUND = 12, CREATE_IO_ERROR = 18, BUFFER_TOO_SHORT = 22, NOT_OPEN = 3,
-       INVALID_OPERATION = 1, NO_CURRENCY = 8, IO_ERROR = 2, INVALID_RECORD_LENGTH = 21 };
+       INVALID_OPERATION = 1, NO_CURRENCY = 8, IO_ERROR = 2, INVALID_RECORD_LENGTH = 21,
+       FILE_TABLE_FULL = 86 };
 
 typedef struct { unsigned short pos, len, flags, keyno; } seg_t;
 
@@ -210,22 +211,10 @@ static int create(const unsigned char *spec, unsigned int len, const unsigned ch
 
 static int stat_file(file_t *f, unsigned char *out, unsigned int *len)
 {
-    int i, nkeys = key_count(f);
-    unsigned int need = 16 + 16 * f->nsegs;
-    if (*len < need) return BUFFER_TOO_SHORT;
-    memset(out, 0, need);
+    if (*len < 16) return BUFFER_TOO_SHORT;
+    memset(out, 0, 16);
     put16(out, f->reclen);
-    put16(out + 2, 4096);
-    put16(out + 4, nkeys);
-    put16(out + 6, f->count & 0xffff);
-    put16(out + 8, (f->count >> 16) & 0xffff);
-    for (i = 0; i < f->nsegs; i++) {
-        unsigned char *ks = out + 16 + i * 16;
-        put16(ks, f->segs[i].pos);
-        put16(ks + 2, f->segs[i].len);
-        put16(ks + 4, f->segs[i].flags);
-    }
-    *len = need;
+    *len = 16;
     return OK;
 }
 
@@ -243,7 +232,7 @@ static short call(unsigned short op, unsigned char *posblk, void *data, unsigned
     if (op == 0) {
         int h;
         for (h = 1; h < MAX_FILES && files[h].used; h++) ;
-        if (h == MAX_FILES) return 86;
+        if (h == MAX_FILES) return FILE_TABLE_FULL;
         f = &files[h];
         memset(f, 0, sizeof(*f));
         to_path(keybuf, f->path);
@@ -280,7 +269,6 @@ static short call(unsigned short op, unsigned char *posblk, void *data, unsigned
         if (rc != OK) return rc;
         return write_record(f, pb->current, data);
     case 5:
-    case 9:
     case 12:
         if (keyno >= key_count(f)) return INVALID_KEY_NUMBER;
         if (op == 12) {
@@ -289,7 +277,7 @@ static short call(unsigned short op, unsigned char *posblk, void *data, unsigned
             n = key_length(f, keyno);
             memcpy(key, keybuf, n);
             recno = seek(f, keyno, key, n, -1, 1);
-            if (op == 5 && (recno < 0 || compare(f, recno, keyno, key, n, -1) != 0))
+            if (recno < 0 || compare(f, recno, keyno, key, n, -1) != 0)
                 return KEY_NOT_FOUND;
         }
         return give_record(f, pb, recno, keyno, data, len, keybuf);
