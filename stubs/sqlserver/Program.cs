@@ -5,11 +5,12 @@
 //                            [--database NAME --schema FILE]
 //
 // --database with --schema makes that database from the T-SQL file when it does not exist yet.
-// It speaks only what Mono's SqlClient and this program's code need: PRELOGIN (no encryption),
-// LOGIN7, SQL batches and RPC sp_executesql with typed parameters; results as COLMETADATA, ROW and
-// DONE; SQLite errors as ERROR tokens. `SELECT name FROM sys.databases` lists the databases and
-// CREATE DATABASE makes one. IDENTITY columns become SQLite autoincrement keys, and @@IDENTITY or
-// SCOPE_IDENTITY() read the session's last inserted row id.
+// It serves only what Mono's SqlClient sends for this program, its examples and its tests:
+// PRELOGIN (no encryption), LOGIN7, SQL batches and RPC sp_executesql with int, bigint, bit,
+// datetime and nvarchar parameters; results as COLMETADATA, ROW and DONE, with int, bigint, bit,
+// datetime and nvarchar columns; SQLite errors as ERROR tokens. `SELECT name FROM sys.databases`
+// lists the databases and CREATE DATABASE (sent by the tests) makes one. INT IDENTITY columns
+// become SQLite autoincrement keys, and @@IDENTITY reads the session's last inserted row id.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -343,73 +344,30 @@ namespace SqlServerStub
             byte type = m[at++];
             switch (type)
             {
-                case 0x26: case 0x68: case 0x6D: case 0x6F:
+                case 0x26: case 0x68: case 0x6F:
                     {
                         at++;
                         int length = m[at++];
                         if (length == 0) return DBNull.Value;
                         object value;
                         if (type == 0x26)
-                            value = length == 1 ? m[at] : length == 2 ? BitConverter.ToInt16(m, at) : length == 4 ? BitConverter.ToInt32(m, at) : BitConverter.ToInt64(m, at);
+                            value = length == 4 ? BitConverter.ToInt32(m, at) : BitConverter.ToInt64(m, at);
                         else if (type == 0x68)
                             value = m[at] != 0 ? 1 : 0;
-                        else if (type == 0x6D)
-                            value = length == 4 ? BitConverter.ToSingle(m, at) : BitConverter.ToDouble(m, at);
                         else
-                            value = DateTimeText(length == 4
-                                ? new DateTime(1900, 1, 1).AddDays(BitConverter.ToUInt16(m, at)).AddMinutes(BitConverter.ToUInt16(m, at + 2))
-                                : new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(m, at)).AddMilliseconds(BitConverter.ToUInt32(m, at + 4) * 10 / 3.0));
+                            value = DateTimeText(new DateTime(1900, 1, 1).AddDays(BitConverter.ToInt32(m, at)).AddMilliseconds(BitConverter.ToUInt32(m, at + 4) * 10 / 3.0));
                         at += length;
                         return value;
                     }
-                case 0xE7: case 0xA7: case 0xEF: case 0xAF: case 0xA5: case 0xAD:
+                case 0xE7:
                     {
-                        ushort max = BitConverter.ToUInt16(m, at);
+                        at += 2 + 5;
+                        ushort length = BitConverter.ToUInt16(m, at);
                         at += 2;
-                        bool text = type != 0xA5 && type != 0xAD;
-                        if (text) at += 5;
-                        byte[] bytes;
-                        if (max == 0xFFFF)
-                        {
-                            ulong total = BitConverter.ToUInt64(m, at);
-                            at += 8;
-                            if (total == ulong.MaxValue) return DBNull.Value;
-                            var all = new MemoryStream();
-                            while (true)
-                            {
-                                int chunk = BitConverter.ToInt32(m, at);
-                                at += 4;
-                                if (chunk == 0) break;
-                                all.Write(m, at, chunk);
-                                at += chunk;
-                            }
-                            bytes = all.ToArray();
-                        }
-                        else
-                        {
-                            ushort length = BitConverter.ToUInt16(m, at);
-                            at += 2;
-                            if (length == 0xFFFF) return DBNull.Value;
-                            bytes = new byte[length];
-                            Array.Copy(m, at, bytes, 0, length);
-                            at += length;
-                        }
-                        if (!text) return bytes;
-                        return type == 0xE7 || type == 0xEF ? Encoding.Unicode.GetString(bytes) : Encoding.Latin1.GetString(bytes);
-                    }
-                case 0x6A: case 0x6C:
-                    {
-                        at++;
-                        at++;
-                        byte scale = m[at++];
-                        int length = m[at++];
-                        if (length == 0) return DBNull.Value;
-                        byte[] magnitude = new byte[16];
-                        Array.Copy(m, at + 1, magnitude, 0, length - 1);
-                        decimal value = new decimal(BitConverter.ToInt32(magnitude, 0), BitConverter.ToInt32(magnitude, 4),
-                            BitConverter.ToInt32(magnitude, 8), m[at] == 0, scale);
+                        if (length == 0xFFFF) return DBNull.Value;
+                        string text = Encoding.Unicode.GetString(m, at, length);
                         at += length;
-                        return (double)value;
+                        return text;
                     }
                 default:
                     throw new NotSupportedException("parameter type 0x" + type.ToString("X2"));
@@ -429,12 +387,9 @@ namespace SqlServerStub
         /// </summary>
         internal static string Translate(string sql)
         {
-            sql = Regex.Replace(sql, @"\b(?:BIG)?INT(?:EGER)?\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)(?:\s+NOT\s+NULL)?(?:\s+PRIMARY\s+KEY)?",
+            sql = Regex.Replace(sql, @"\bINT\s+IDENTITY\s*\(\s*\d+\s*,\s*\d+\s*\)\s+PRIMARY\s+KEY",
                 "INTEGER PRIMARY KEY AUTOINCREMENT", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"\(\s*MAX\s*\)", "", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"@@IDENTITY|SCOPE_IDENTITY\s*\(\s*\)", "last_insert_rowid()", RegexOptions.IgnoreCase);
-            sql = Regex.Replace(sql, @"^\s*GO\s*$", ";", RegexOptions.IgnoreCase | RegexOptions.Multiline);
-            return sql;
+            return Regex.Replace(sql, @"@@IDENTITY", "last_insert_rowid()", RegexOptions.IgnoreCase);
         }
 
         void Execute(string sql, Dictionary<string, object> parameters)
@@ -507,20 +462,18 @@ namespace SqlServerStub
             try { declared = reader.GetDataTypeName(i); } catch (InvalidOperationException) { }
             object sample = rows.Select(r => r[i]).FirstOrDefault(v => v != DBNull.Value);
             if (sample is long && (declared == null || declared == "INTEGER")) return "BIGINT";
-            if (sample is double && (declared == null || declared == "REAL")) return "FLOAT";
             return declared ?? "NVARCHAR";
         }
 
-        enum Kind { Int, BigInt, Bit, Float, DateTime, Text }
+        enum Kind { Int, BigInt, Bit, DateTime, Text }
 
         static Kind KindOf(string declared)
         {
             string t = declared.ToUpperInvariant();
             if (t.StartsWith("BIGINT")) return Kind.BigInt;
-            if (t.StartsWith("INT") || t.StartsWith("SMALLINT") || t.StartsWith("TINYINT")) return Kind.Int;
+            if (t.StartsWith("INT")) return Kind.Int;
             if (t.StartsWith("BIT")) return Kind.Bit;
-            if (t.StartsWith("FLOAT") || t.StartsWith("REAL") || t.StartsWith("DOUBLE") || t.StartsWith("DECIMAL") || t.StartsWith("NUMERIC") || t.StartsWith("MONEY")) return Kind.Float;
-            if (t.StartsWith("DATE") || t.StartsWith("SMALLDATETIME")) return Kind.DateTime;
+            if (t.StartsWith("DATE")) return Kind.DateTime;
             return Kind.Text;
         }
 
@@ -537,7 +490,6 @@ namespace SqlServerStub
                     case Kind.Int: meta.AddRange(new byte[] { 0x26, 4 }); break;
                     case Kind.BigInt: meta.AddRange(new byte[] { 0x26, 8 }); break;
                     case Kind.Bit: meta.AddRange(new byte[] { 0x68, 1 }); break;
-                    case Kind.Float: meta.AddRange(new byte[] { 0x6D, 8 }); break;
                     case Kind.DateTime: meta.AddRange(new byte[] { 0x6F, 8 }); break;
                     default: meta.Add(0xE7); meta.AddRange(BitConverter.GetBytes((ushort)8000)); meta.AddRange(Collation); break;
                 }
@@ -563,7 +515,6 @@ namespace SqlServerStub
                 case Kind.Int: return new byte[] { 4 }.Concat(BitConverter.GetBytes(Convert.ToInt32(value, CultureInfo.InvariantCulture))).ToArray();
                 case Kind.BigInt: return new byte[] { 8 }.Concat(BitConverter.GetBytes(Convert.ToInt64(value, CultureInfo.InvariantCulture))).ToArray();
                 case Kind.Bit: return new byte[] { 1, (byte)(Convert.ToInt64(value, CultureInfo.InvariantCulture) != 0 ? 1 : 0) };
-                case Kind.Float: return new byte[] { 8 }.Concat(BitConverter.GetBytes(Convert.ToDouble(value, CultureInfo.InvariantCulture))).ToArray();
                 case Kind.DateTime:
                     {
                         DateTime date = value is string s ? DateTime.Parse(s, CultureInfo.InvariantCulture) : Convert.ToDateTime(value, CultureInfo.InvariantCulture);
@@ -574,9 +525,7 @@ namespace SqlServerStub
                     }
                 default:
                     {
-                        string text = value is byte[] b ? Encoding.UTF8.GetString(b) : Convert.ToString(value, CultureInfo.InvariantCulture);
-                        if (text.Length > 4000) text = text.Substring(0, 4000);
-                        byte[] bytes = Encoding.Unicode.GetBytes(text);
+                        byte[] bytes = Encoding.Unicode.GetBytes(Convert.ToString(value, CultureInfo.InvariantCulture));
                         return BitConverter.GetBytes((ushort)bytes.Length).Concat(bytes).ToArray();
                     }
             }
