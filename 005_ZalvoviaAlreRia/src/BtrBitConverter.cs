@@ -36,12 +36,7 @@ namespace Zalvovia.AlreRia
 
         public static int ToInt(byte[] value)
         {
-            return ToInt(value, 0);
-        }
-
-        public static int ToInt(byte[] value, int startIndex)
-        {
-            return BitConverter.ToInt32(value, startIndex);
+            return BitConverter.ToInt32(value, 0);
         }
 
         public static double ToDouble(byte[] value)

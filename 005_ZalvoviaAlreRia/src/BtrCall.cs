@@ -85,9 +85,6 @@ namespace Zalvovia.AlreRia
         public BtrException(BTRSTATUS status)
             : base("Btrieve status " + (short)status + " (" + status + ")")
         {
-            Status = status;
         }
-
-        public BTRSTATUS Status { get; private set; }
     }
 }

@@ -8,7 +8,6 @@ namespace Zalvovia.AlreRia
     /// </summary>
     public abstract class Inventory
     {
-        protected Company _Company;
         protected string _Category;
         protected string _ItemCode;
         protected string _Description;
@@ -36,7 +35,6 @@ namespace Zalvovia.AlreRia
 
         protected Inventory(Company company)
         {
-            _Company = company;
             Initialize();
         }
 

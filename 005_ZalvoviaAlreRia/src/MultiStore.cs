@@ -9,11 +9,8 @@ namespace Zalvovia.AlreRia
     public class MultiStore
     {
         private string _storeCode;
-        private Company _company;
-
-        internal MultiStore(Company company)
+        internal MultiStore()
         {
-            _company = company;
         }
 
         internal void LoadFromAdapter(BtrTableAdapter btrAdapter)
@@ -37,7 +34,7 @@ namespace Zalvovia.AlreRia
                 {
                     return null;
                 }
-                MultiStore store = new MultiStore(company);
+                MultiStore store = new MultiStore();
                 store.LoadFromAdapter(btrAdapter);
                 return store;
             }

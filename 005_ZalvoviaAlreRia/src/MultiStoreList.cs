@@ -28,7 +28,7 @@ namespace Zalvovia.AlreRia
                 btrAdapter.GetFirst();
                 while (!btrAdapter.EOF)
                 {
-                    MultiStore store = new MultiStore(_company);
+                    MultiStore store = new MultiStore();
                     store.LoadFromAdapter(btrAdapter);
                     this.Add(store);
                     btrAdapter.GetNext();

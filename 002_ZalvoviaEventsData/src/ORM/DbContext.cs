@@ -26,7 +26,7 @@ namespace Zalvovia.ORM
         public T GetById<T>(int id)
         {
             Type type = typeof(T);
-            return (T)Select(type, KeyProperty(type).Name, id).Cast<object>().FirstOrDefault();
+            return (T)Select(type, KeyProperty(type).Name, id).FirstOrDefault();
         }
 
         public IEnumerable<T> GetAll<T>()
@@ -99,7 +99,7 @@ namespace Zalvovia.ORM
 
         static IEnumerable<PropertyInfo> Columns(Type type)
         {
-            return type.GetProperties().Where(p => p.CanRead && !p.IsDefined(typeof(NormalPropertyAttribute), true));
+            return type.GetProperties().Where(p => !p.IsDefined(typeof(NormalPropertyAttribute), true));
         }
 
         static bool IsIdentity(PropertyInfo property)
@@ -157,14 +157,12 @@ namespace Zalvovia.ORM
         /// </summary>
         static void SetValue(object entity, PropertyInfo property, object value)
         {
-            MethodInfo setter = property.GetSetMethod(true);
-            if (setter == null) return;
-            Type type = Nullable.GetUnderlyingType(property.PropertyType) ?? property.PropertyType;
+            Type type = property.PropertyType;
             if (value == null || value is DBNull)
                 value = type.IsValueType ? Activator.CreateInstance(type) : null;
             else if (type != typeof(object) && !type.IsInstanceOfType(value))
                 value = Convert.ChangeType(value, type);
-            setter.Invoke(entity, new[] { value });
+            property.GetSetMethod(true).Invoke(entity, new[] { value });
         }
 
         /// <summary>

@@ -23,7 +23,7 @@ namespace Zalvovia.ORM
 
         public SqlConnection Connection { get; private set; }
 
-        public List<string> DbNameList { get; private set; } = new List<string>();
+        public List<string> DbNameList { get; private set; }
 
         /// <summary>
         /// Logs in to the server and lists its databases; a failed login throws.

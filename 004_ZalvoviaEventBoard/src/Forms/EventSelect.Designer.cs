@@ -29,7 +29,6 @@ namespace Zalvovia.EventBoard.Forms
             this.lstEvents.Name = "lstEvents";
             this.lstEvents.Size = new System.Drawing.Size(260, 186);
             this.lstEvents.TabIndex = 0;
-            this.lstEvents.DoubleClick += new System.EventHandler(this.btnSelect_Click);
             // 
             // lblMessage
             // 

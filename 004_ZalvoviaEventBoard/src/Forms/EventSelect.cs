@@ -55,7 +55,6 @@ namespace Zalvovia.EventBoard.Forms
 
         private void btnCancel_Click(object sender, EventArgs e)
         {
-            SelectedEvent = null;
             Close();
         }
     }
