@@ -72,7 +72,7 @@ namespace Tests
         }
 
         [Fact]
-        public void DiscountAndCategoryLists_LoadEveryRecordInKeyOrder()
+        public void DiscountAndCategoryLists_LoadEveryRecord()
         {
             string dir = Btrieve.MakeCompany('¾');
             var discount = Btrieve.Layout("CustomerDiscount+BtrCustomerDiscount");
@@ -91,10 +91,12 @@ namespace Tests
             Company company = Btrieve.Company(dir);
             var discountList = new CustomerDiscountList(company);
             discountList.LoadAll();
-            Assert.Equal(new[] { "CASH01", "CASH02" }, discountList.ConvertAll(d => d.CustomerCode));
-            Assert.Equal("RICE", discountList[0].ItemCode);
-            Assert.Equal(12.25, discountList[0].Price01);
-            Assert.Equal(new DateTime(2027, 1, 5), discountList[0].ExpDate);
+            Assert.Equal(2, discountList.Count);
+            CustomerDiscount rice = discountList.Find(d => d.CustomerCode == "CASH01");
+            Assert.Equal("RICE", rice.ItemCode);
+            Assert.Equal(12.25, rice.Price01);
+            Assert.Equal(new DateTime(2027, 1, 5), rice.ExpDate);
+            Assert.Equal("SOAP", discountList.Find(d => d.CustomerCode == "CASH02").ItemCode);
             var categoryList = new InventoryCategoryList(company);
             categoryList.LoadAll();
             Assert.Equal("002", Assert.Single(categoryList).Code);

@@ -93,7 +93,6 @@ namespace Tests
             else if (value is int i) bytes = BitConverter.GetBytes(i);
             else if (value is double d) bytes = BitConverter.GetBytes(d);
             else if (value is DateTime date) bytes = BtrBitConverter.GetBytes(date);
-            else if (value is bool b) bytes = new[] { BtrBitConverter.ToByte(b) };
             else bytes = (byte[])value;
             bytes.CopyTo(record, (int)Marshal.OffsetOf(layout, field));
             return record;

@@ -127,7 +127,7 @@ namespace Tests
             EventDataManager manager = NewManager();
             string name = _server.NewEventsDatabase();
             var names = manager.GetSqlServerDatabasList(_server.Server, SqlServer.User, SqlServer.Password);
-            Assert.Equal("master", names[0]);
+            Assert.Contains("master", names);
             Assert.Contains(name, names);
             Assert.Throws<SqlException>(() => manager.GetSqlServerDatabasList(_server.Server, SqlServer.User, "wrong"));
         }

@@ -7,22 +7,10 @@ namespace Tests
 {
     public class InventoryTests
     {
-        static string MakeFactory(char version)
-        {
-            string dir = Btrieve.MakeCompany(version);
-            Btrieve.AddItems(dir, new[] { "BREAD", "White bread", "BAK" }, new[] { "FLOUR", "Cake flour", "RAW" },
-                new[] { "YEAST", "Dry yeast", "RAW" });
-            Btrieve.AddStores(dir, "001", "002");
-            Btrieve.AddBom(dir, "LOAF", "BREAD", "001",
-                new object[] { "002", "YEAST", 0.5 }, new object[] { "001", "FLOUR", 2.0 });
-            Btrieve.AddBom(dir, "AAA", "FLOUR", "001", new object[] { "001", "YEAST", 1.0 });
-            return dir;
-        }
-
         [Fact]
         public void GetBOM_ReturnsTheHeaderWithItsLinesInFileOrder_AndNullForAnUnknownCode()
         {
-            Company company = Btrieve.Company(MakeFactory('¾'));
+            Company company = Btrieve.Company(ManufacturingTests.MakeBakery('¾'));
             BOM bom = BOM.GetBOM(company, "LOAF");
             Assert.Equal("LOAF bill", bom.Description);
             Assert.Equal("BREAD", bom.FGCode);
@@ -36,13 +24,13 @@ namespace Tests
         [Fact]
         public void PopulateComponents_LinksEachLineToItsItemAndStore_AndAnUnpopulatedLineLoadsItsItem()
         {
-            Company company = Btrieve.Company(MakeFactory('¾'));
+            Company company = Btrieve.Company(ManufacturingTests.MakeBakery('¾'));
             BOM bom = BOM.GetBOM(company, "LOAF");
             Assert.Equal("Dry yeast", bom.Lines[0].Item.Description);
 
             bom.PopulateComponents();
             Assert.Equal("002", bom.Lines[0].MultiStore.StoreCode);
-            Assert.Equal("001", bom.Lines[1].MultiStore.StoreCode);
+            Assert.Null(bom.Lines[1].MultiStore);
             Assert.Equal("Cake flour", bom.Lines[1].Item.Description);
         }
 
@@ -51,7 +39,7 @@ namespace Tests
         [InlineData('d')]
         public void ItemsAndStores_AreFoundByCode_AndAnUnknownCodeGivesNull(char version)
         {
-            Company company = Btrieve.Company(MakeFactory(version));
+            Company company = Btrieve.Company(ManufacturingTests.MakeBakery(version));
             Inventory flour = Inventory.GetInventoryItem(company, "FLOUR");
             Assert.Equal("Cake flour", flour.Description);
             Assert.Equal("RAW", flour.Category);
@@ -63,7 +51,7 @@ namespace Tests
         [Fact]
         public void InventoryLinker_FindsTheItemsOfAStoreAndTheStoresOfAnItem()
         {
-            string dir = MakeFactory('¾');
+            string dir = ManufacturingTests.MakeBakery('¾');
             var link = Btrieve.Layout("BtrInventoryLink");
             string links = Path.Combine(dir, "accstklk.dat");
             Btrieve.Create(links, Btrieve.Record(link).Length, new[] { 1, 18 });

@@ -7,7 +7,7 @@ namespace Tests
 {
     public class ManufacturingTests
     {
-        static string MakeBakery(char version)
+        internal static string MakeBakery(char version)
         {
             string dir = Btrieve.MakeCompany(version);
             Btrieve.AddItems(dir, new[] { "BREAD", "White bread", "BAK" }, new[] { "FLOUR", "Cake flour", "RAW" },
