@@ -10,7 +10,9 @@ namespace Tests
         [Fact]
         public void GetBOM_ReturnsTheHeaderWithItsLinesInFileOrder_AndNullForAnUnknownCode()
         {
-            Company company = Btrieve.Company(ManufacturingTests.MakeBakery('¾'));
+            string dir = ManufacturingTests.MakeBakery('¾');
+            Btrieve.AddBom(dir, "AAA", "FLOUR", "001", new object[] { "001", "YEAST", 1.0 });
+            Company company = Btrieve.Company(dir);
             BOM bom = BOM.GetBOM(company, "LOAF");
             Assert.Equal("LOAF bill", bom.Description);
             Assert.Equal("BREAD", bom.FGCode);
