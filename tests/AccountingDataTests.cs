@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Text;
 using Xunit;
 using Zalvovia.AlreRia;
 
@@ -23,6 +24,32 @@ namespace Tests
             Assert.False(Company.IsValidCompany(dir));
             Assert.Throws<FileNotFoundException>(() => CompanyManager.SetCurrentCompany(dir));
             Assert.Throws<DirectoryNotFoundException>(() => CompanyManager.SetCurrentCompany(dir + "-missing"));
+        }
+    }
+
+    public class TableAdapterTests
+    {
+        [Fact]
+        public void AWalkOnASecondKey_GoesOnAlongItAfterEachUpdate()
+        {
+            string file = Path.Combine(TestFolders.Make(), "walk.dat");
+            Btrieve.Create(file, 5, new[] { 1, 2 }, new[] { 3, 2 });
+            Btrieve.Insert(file, Encoding.ASCII.GetBytes("AAzz0"), Encoding.ASCII.GetBytes("BByy0"), Encoding.ASCII.GetBytes("CCxx0"));
+            var adapter = new BtrTableAdapter(file);
+            adapter.Open();
+            for (adapter.GetFirst(1); !adapter.EOF; adapter.GetNext())
+            {
+                byte[] record = adapter.UnPack();
+                record[4] = (byte)'1';
+                adapter.Pack(record);
+                adapter.Update();
+            }
+            var walked = new System.Collections.Generic.List<string>();
+            for (adapter.GetFirst(1); !adapter.EOF; adapter.GetNext())
+                walked.Add(Encoding.ASCII.GetString(adapter.UnPack()));
+            adapter.Close();
+            adapter.Dispose();
+            Assert.Equal(new[] { "CCxx1", "BByy1", "AAzz1" }, walked);
         }
     }
 

@@ -427,8 +427,8 @@ namespace Zalvovia.AlreRia
         public void Insert()
         {
             _Operation = (UInt16)BtrOperations.B_INSERT;
-            // Insert and Update always pass key number 0. The record itself must already be packed
-            // into the native buffer.
+            // Insert always passes key number 0. The record itself must already be packed into the
+            // native buffer.
             _KeyNum = (Char)0;
 
             Int16 btrStat = ExecuteOperation();
@@ -516,9 +516,9 @@ namespace Zalvovia.AlreRia
         {
             if (_FileOpen)
             {
-                // true releases references held by the structure last written to the buffer. The
+                // false: the buffer holds raw record bytes, not a structure to release first. The
                 // structure's marshalled size must not exceed RecordLength.
-                Marshal.StructureToPtr(source, _DataBuffer, true);
+                Marshal.StructureToPtr(source, _DataBuffer, false);
             }
             else
             {
@@ -569,8 +569,9 @@ namespace Zalvovia.AlreRia
         /// <exception cref="BtrException"> Throws exceptions from Btrieve</exception>
         public void Update()
         {
+            // _KeyNum stays the one of the last positioning call, so a walk's GetNext goes on
+            // along its own index after an update.
             _Operation = (UInt16)BtrOperations.B_UPDATE;
-            _KeyNum = (Char)0;
 
             Int16 btrStat = ExecuteOperation();
 

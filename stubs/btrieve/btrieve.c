@@ -7,10 +7,11 @@
  * segments (position, length, flags and key number, 2 bytes each), then the records one after
  * another, each RecLen bytes. Every call reads the file afresh, so two handles on one file agree.
  *
- * Operations: open (0), close (1), insert (2), update (3), get equal (5), get next (6),
- * get first (12), create (14, a Btrieve file spec and key specs) and stat (15, the record length
- * alone). Keys are the record's segments joined, compared as bytes, ties broken by record
- * order; a key whose flags lack 1 (duplicates) refuses a second equal value.
+ * Operations: open (0), close (1), insert (2), update (3), get equal (5), get next (6, on the
+ * key number of the get that set the position: another gets status 7), get first (12),
+ * create (14, a Btrieve file spec and key specs) and stat (15, the record length alone). Keys
+ * are the record's segments joined, compared as bytes, ties broken by record order; a key whose
+ * flags lack 1 (duplicates) refuses a second equal value.
  * The position block holds the handle and the current record and key number.
  */
 #include <stdio.h>
@@ -24,7 +25,7 @@
 enum { OK = 0, KEY_NOT_FOUND = 4, DUPLICATE_KEY = 5, INVALID_KEY_NUMBER = 6, END_OF_FILE = 9,
        FILE_NOT_FOUND = 12, CREATE_IO_ERROR = 18, BUFFER_TOO_SHORT = 22, NOT_OPEN = 3,
        INVALID_OPERATION = 1, NO_CURRENCY = 8, IO_ERROR = 2, INVALID_RECORD_LENGTH = 21,
-       FILE_TABLE_FULL = 86 };
+       FILE_TABLE_FULL = 86, DIFFERENT_KEY_NUMBER = 7 };
 
 typedef struct { unsigned short pos, len, flags, keyno; } seg_t;
 
@@ -283,6 +284,7 @@ static short call(unsigned short op, unsigned char *posblk, void *data, unsigned
         return give_record(f, pb, recno, keyno, data, len, keybuf);
     case 6:
         if (pb->current < 0 || pb->current >= f->count) return NO_CURRENCY;
+        if (keyno != pb->keyno) return DIFFERENT_KEY_NUMBER;
         n = make_key(f, f->data + pb->current * f->reclen, pb->keyno, key);
         recno = seek(f, pb->keyno, key, n, pb->current, 0);
         return give_record(f, pb, recno, pb->keyno, data, len, keybuf);
