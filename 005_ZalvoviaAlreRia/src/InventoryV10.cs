@@ -39,9 +39,20 @@ namespace Zalvovia.AlreRia
         /// <param name="btrStructure"></param>
         protected override void Pack(object btrStructure)
         {
-            // Writes only the three user-defined text and number fields; category, code,
-            // description, flags and tax types are read in UnPack but never written here.
+            // Writes every field UnPack reads, with the widths of the version 10 record.
             BtrInventoryV10 btrStransactionLineStruct = (BtrInventoryV10)btrStructure;
+            btrStransactionLineStruct._Category = BtrBitConverter.GetBytes(_Category, 3);
+            btrStransactionLineStruct._ItemCode = BtrBitConverter.GetBytes(_ItemCode, 15);
+            btrStransactionLineStruct._Description = BtrBitConverter.GetBytes(_Description, 40);
+            btrStransactionLineStruct._DiscountType = BtrBitConverter.GetBytes(_DiscountType);
+            btrStransactionLineStruct._Blocked = BtrBitConverter.ToByte(_Blocked);
+            btrStransactionLineStruct._Fixed = BtrBitConverter.ToByte(_Fixed);
+            btrStransactionLineStruct._ShowQty = BtrBitConverter.ToByte(_ShowQty);
+            btrStransactionLineStruct._Physical = BtrBitConverter.ToByte(_Physical);
+            btrStransactionLineStruct._UnitSize = BtrBitConverter.GetBytes(_UnitSize, 4);
+            btrStransactionLineStruct._SalesTaxType = BtrBitConverter.GetBytes(_SalesTaxType);
+            btrStransactionLineStruct._PurchTaxType = BtrBitConverter.GetBytes(_PurchTaxType);
+            btrStransactionLineStruct._AllowTax = BtrBitConverter.ToByte(_AllowTax);
             // Each user-defined text takes 24 bytes, and the arrays need at least three entries or
             // indexing throws.
             btrStransactionLineStruct._UserDefText01 = BtrBitConverter.GetBytes(_UserDefText[0], 24);
