@@ -41,8 +41,9 @@ namespace Zalvovia.AlreRia
             if (companyWanted == null)
             {
                 companyWanted = Company.GetCompany(companyPath);
-                // Open forms are repainted right after a new company is loaded, even before it
-                // becomes current, so they can show the new data.
+                // The new company is made current before open forms are repainted, so they show
+                // its data.
+                _CurrentCompany = companyWanted;
                 foreach (Form frm in Application.OpenForms)
                 {
                     // A failure in one form's Refresh is logged and ignored, so the remaining
