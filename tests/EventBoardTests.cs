@@ -61,7 +61,13 @@ namespace Tests
             ComboBox databases = Field<ComboBox>(dialog, "cbDatabases");
             Assert.Contains(database, databases.Items.Cast<string>());
 
-            databases.SelectedItem = database;
+            int connections = _server.ClientConnections();
+            for (int i = 0; i < 3; i++)
+            {
+                databases.SelectedItem = "master";
+                databases.SelectedItem = database;
+            }
+            Assert.True(_server.ClientConnections() - connections <= 2, "each test connection goes back to the pool");
             Handle(dialog, "txtSave_Click");
             Assert.Equal("Connection passed... ", Field<Label>(dialog, "lblMessage").Text);
             Assert.True(File.Exists(Path.Combine(_settings, "EventsDatabase.osl")));

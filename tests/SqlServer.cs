@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Xunit;
@@ -35,6 +36,17 @@ namespace Tests
         }
 
         public string Server { get; private set; }
+
+        /// <summary>
+        /// This machine's open TCP connections to the stand-in, read from /proc/net/tcp.
+        /// </summary>
+        public int ClientConnections()
+        {
+            string port = ":" + int.Parse(Server.Split(',')[1]).ToString("X4");
+            return File.ReadAllLines("/proc/net/tcp").Skip(1)
+                .Select(line => line.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))
+                .Count(f => f[3] == "01" && f[2].EndsWith(port));
+        }
 
         public string ConnectionString(string database, string password = Password)
         {

@@ -40,11 +40,16 @@ namespace Zalvovia.EventBoard.Classes
             }
 
             DataContractSerializer serializer = new DataContractSerializer(typeof(ConnectionCofig));
-            // A corrupt or mismatched file throws here, outside the catch, and the stream stays
-            // open.
-            ConnectionCofig config = (ConnectionCofig)serializer.ReadObject(stream);
-
-            stream.Close();
+            // The stream is closed whether or not the file reads.
+            ConnectionCofig config;
+            try
+            {
+                config = (ConnectionCofig)serializer.ReadObject(stream);
+            }
+            finally
+            {
+                stream.Close();
+            }
 
             return config;
         }

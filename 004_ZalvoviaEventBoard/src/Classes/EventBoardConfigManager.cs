@@ -39,10 +39,16 @@ namespace Zalvovia.EventBoard.Classes
             }
 
             DataContractSerializer serializer = new DataContractSerializer(typeof(EventBoardConfig));
-            // Deserialization errors are not caught and leave the stream open.
-            EventBoardConfig config = (EventBoardConfig)serializer.ReadObject(stream);
-
-            stream.Close();
+            // The stream is closed whether or not the file reads.
+            EventBoardConfig config;
+            try
+            {
+                config = (EventBoardConfig)serializer.ReadObject(stream);
+            }
+            finally
+            {
+                stream.Close();
+            }
 
             return config;
         }

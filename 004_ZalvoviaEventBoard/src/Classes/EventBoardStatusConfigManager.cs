@@ -38,10 +38,16 @@ namespace Zalvovia.EventBoard.Classes
             }
 
             DataContractSerializer serializer = new DataContractSerializer(typeof(EventBoardStatusConfig));
-            // A malformed file throws here and the stream is not closed.
-            EventBoardStatusConfig config = (EventBoardStatusConfig)serializer.ReadObject(stream);
-
-            stream.Close();
+            // The stream is closed whether or not the file reads.
+            EventBoardStatusConfig config;
+            try
+            {
+                config = (EventBoardStatusConfig)serializer.ReadObject(stream);
+            }
+            finally
+            {
+                stream.Close();
+            }
 
             return config;
         }

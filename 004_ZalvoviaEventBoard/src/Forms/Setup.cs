@@ -89,6 +89,7 @@ namespace Zalvovia.EventBoard.Forms
                 txtEventSelect.Text = "";
 
             frm.Close();
+            frm.Dispose();
 
         }
 
@@ -109,6 +110,7 @@ namespace Zalvovia.EventBoard.Forms
             frm.ShowDialog();
 
             frm.Close();
+            frm.Dispose();
         }
     }
 }

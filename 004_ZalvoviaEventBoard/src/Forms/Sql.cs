@@ -66,6 +66,8 @@ namespace Zalvovia.EventBoard.Forms
 
                     ICollection<string> databases = manager1.GetSqlServerDatabasList(txtServer.Text, builder.UserID, builder.Password);
 
+                    _connection.Close();
+
                     foreach (string database in databases)
                     {
                         cbDatabases.Items.Add(database);
@@ -128,6 +130,8 @@ namespace Zalvovia.EventBoard.Forms
             {
                 databaseCon.Open();
 
+                databaseCon.Close();
+
                 connection.ConnectionString = builder.ToString();
 
                 manager.Write(connection);
@@ -162,9 +166,10 @@ namespace Zalvovia.EventBoard.Forms
 
                 try
                 {
-                    SqlConnection connection = new SqlConnection(builder.ToString());
-
-                    connection.Open();
+                    using (SqlConnection connection = new SqlConnection(builder.ToString()))
+                    {
+                        connection.Open();
+                    }
 
                 }catch(Exception ex){
 
@@ -257,6 +262,8 @@ namespace Zalvovia.EventBoard.Forms
             try
             {
                 con.Open();
+
+                con.Close();
 
                 ConnectionFileManager manager = new ConnectionFileManager();
 
