@@ -41,12 +41,19 @@ namespace Zalvovia.Barcode.Print
                 var settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
                 var reader = XmlReader.Create(wr, settings);
                 // XmlSerializer builds a separate instance, so its values are copied onto this one
-                // field by field.
-                var cfg = (Config)serializer.Deserialize(reader);
-                DatabasePath = cfg.DatabasePath;
-                TemplateIndex = cfg.TemplateIndex;
-                UseRegularSellingPrice = cfg.UseRegularSellingPrice;
-                wr.Close();
+                // field by field. Both readers are closed whether or not the file reads.
+                try
+                {
+                    var cfg = (Config)serializer.Deserialize(reader);
+                    DatabasePath = cfg.DatabasePath;
+                    TemplateIndex = cfg.TemplateIndex;
+                    UseRegularSellingPrice = cfg.UseRegularSellingPrice;
+                }
+                finally
+                {
+                    reader.Close();
+                    wr.Close();
+                }
             }
         }
 
