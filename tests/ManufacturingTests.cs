@@ -26,6 +26,7 @@ namespace Tests
         [Theory]
         [InlineData('¾')]
         [InlineData('d')]
+        [InlineData('8')]
         public void Manufacture_MovesStockAndWritesHistoryUnderTheNextDocumentNumber(char version)
         {
             string dir = MakeBakery(version);
