@@ -34,12 +34,12 @@ namespace Zalvovia.Barcode.Print
         {
             if (this.Exist)
             {
-                var wr = new StreamReader(_location);
+                var fileReader = new StreamReader(_location);
                 XmlSerializer serializer = new XmlSerializer(this.GetType());
                 // DTD processing is prohibited and no resolver is set, so the file cannot pull in
                 // external entities.
                 var settings = new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null };
-                var reader = XmlReader.Create(wr, settings);
+                var reader = XmlReader.Create(fileReader, settings);
                 // XmlSerializer builds a separate instance, so its values are copied onto this one
                 // field by field. Both readers are closed whether or not the file reads.
                 try
@@ -52,7 +52,7 @@ namespace Zalvovia.Barcode.Print
                 finally
                 {
                     reader.Close();
-                    wr.Close();
+                    fileReader.Close();
                 }
             }
         }
