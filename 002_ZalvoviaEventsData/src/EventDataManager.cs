@@ -20,7 +20,7 @@ namespace Zalvovia.Events.Data
         {
             if (connection is OleDbConnection)
             {
-                Context = new OleDbContext(new OleDbServerInstance((OleDbConnection)(object)connection));
+                Context = new OleDbContext(new OleDbServerInstance((OleDbConnection)connection));
             }
             else
             {
