@@ -68,7 +68,7 @@ namespace Tests
                 databases.SelectedItem = database;
             }
             Assert.True(_server.ClientConnections() - connections <= 2, "each test connection goes back to the pool");
-            Handle(dialog, "txtSave_Click");
+            Handle(dialog, "btnSave_Click");
             Assert.Equal("Connection passed... ", Field<Label>(dialog, "lblMessage").Text);
             Assert.True(File.Exists(Path.Combine(_settings, "EventsDatabase.osl")));
 
@@ -84,13 +84,13 @@ namespace Tests
         {
             string database = _server.NewEventsDatabase();
             Sql dialog = FilledSqlDialog(SqlServer.Password);
-            Handle(dialog, "txtSave_Click");
+            Handle(dialog, "btnSave_Click");
             Assert.Equal("Select a database", Field<Label>(dialog, "lblMessage").Text);
 
             ClickDatabaseList(dialog);
             Field<ComboBox>(dialog, "cbDatabases").SelectedItem = database;
             Field<TextBox>(dialog, "txtPassword").Text = "wrong";
-            Handle(dialog, "txtSave_Click");
+            Handle(dialog, "btnSave_Click");
             Assert.Contains("Login failed", Field<Label>(dialog, "lblMessage").Text);
             Assert.False(File.Exists(Path.Combine(_settings, "EventsDatabase.osl")));
 
@@ -139,7 +139,7 @@ namespace Tests
             Sql dialog = FilledSqlDialog(SqlServer.Password);
             ClickDatabaseList(dialog);
             Field<ComboBox>(dialog, "cbDatabases").SelectedItem = database;
-            Handle(dialog, "txtSave_Click");
+            Handle(dialog, "btnSave_Click");
 
             var setup = new Setup();
             string[] listed = null;

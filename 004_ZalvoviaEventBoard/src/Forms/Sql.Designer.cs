@@ -37,7 +37,7 @@ namespace Zalvovia.EventBoard.Forms
             this.cbDatabases = new System.Windows.Forms.ComboBox();
             this.lblDatabases = new System.Windows.Forms.Label();
             this.lblMessage = new System.Windows.Forms.Label();
-            this.txtSave = new System.Windows.Forms.Button();
+            this.btnSave = new System.Windows.Forms.Button();
             this.txtAccessPath = new System.Windows.Forms.TextBox();
             this.btnBrowseAccessPath = new System.Windows.Forms.Button();
             this.lblAccess = new System.Windows.Forms.Label();
@@ -129,15 +129,15 @@ namespace Zalvovia.EventBoard.Forms
             this.lblMessage.TabIndex = 10;
             this.lblMessage.Click += new System.EventHandler(this.lblMessage_Click);
             // 
-            // txtSave
+            // btnSave
             // 
-            this.txtSave.Location = new System.Drawing.Point(118, 172);
-            this.txtSave.Name = "txtSave";
-            this.txtSave.Size = new System.Drawing.Size(136, 23);
-            this.txtSave.TabIndex = 5;
-            this.txtSave.Text = "Test and Save ";
-            this.txtSave.UseVisualStyleBackColor = true;
-            this.txtSave.Click += new System.EventHandler(this.txtSave_Click);
+            this.btnSave.Location = new System.Drawing.Point(118, 172);
+            this.btnSave.Name = "btnSave";
+            this.btnSave.Size = new System.Drawing.Size(136, 23);
+            this.btnSave.TabIndex = 5;
+            this.btnSave.Text = "Test and Save ";
+            this.btnSave.UseVisualStyleBackColor = true;
+            this.btnSave.Click += new System.EventHandler(this.btnSave_Click);
             // 
             // txtAccessPath
             // 
@@ -181,7 +181,7 @@ namespace Zalvovia.EventBoard.Forms
             this.groupBox1.Controls.Add(this.txtPassword);
             this.groupBox1.Controls.Add(this.lblUsername);
             this.groupBox1.Controls.Add(this.lblPassword);
-            this.groupBox1.Controls.Add(this.txtSave);
+            this.groupBox1.Controls.Add(this.btnSave);
             this.groupBox1.Controls.Add(this.cbDatabases);
             this.groupBox1.Controls.Add(this.lblMessage);
             this.groupBox1.Controls.Add(this.lblDatabases);
@@ -256,7 +256,7 @@ namespace Zalvovia.EventBoard.Forms
         private System.Windows.Forms.ComboBox cbDatabases;
         private System.Windows.Forms.Label lblDatabases;
         private System.Windows.Forms.Label lblMessage;
-        private System.Windows.Forms.Button txtSave;
+        private System.Windows.Forms.Button btnSave;
         private System.Windows.Forms.TextBox txtAccessPath;
         private System.Windows.Forms.Button btnBrowseAccessPath;
         private System.Windows.Forms.Label lblAccess;

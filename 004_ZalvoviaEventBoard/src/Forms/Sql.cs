@@ -17,7 +17,7 @@ namespace Zalvovia.EventBoard.Forms
         /// Copy of the password box text, refreshed on every edit, including the one the
         /// constructor makes.
         /// </summary>
-        private string _p;//password
+        private string _password;
 
         /// <summary>
         /// Replaced whenever the database list is fetched, and handed to EventDataManager for that
@@ -36,14 +36,14 @@ namespace Zalvovia.EventBoard.Forms
             
             ConnectionFileManager manager = new ConnectionFileManager();
             
-            ConnectionCofig connectionString = manager.Read();
+            ConnectionCofig config = manager.Read();
 
 
-            if (connectionString != null)
+            if (config != null)
             {
-                if (connectionString.Type == DatabaseType.SQL)
+                if (config.Type == DatabaseType.SQL)
                 {
-                    SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(connectionString.ConnectionString);
+                    SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder(config.ConnectionString);
 
                     txtServer.Text      = builder.DataSource;
                     txtUsername.Text    = builder.UserID;
@@ -62,9 +62,9 @@ namespace Zalvovia.EventBoard.Forms
                         lblMessage.Text = ex.Message;
                     }
 
-                    EventDataManager manager1 = new EventDataManager(_connection);
+                    EventDataManager dataManager = new EventDataManager(_connection);
 
-                    ICollection<string> databases = manager1.GetSqlServerDatabasList(txtServer.Text, builder.UserID, builder.Password);
+                    ICollection<string> databases = dataManager.GetSqlServerDatabasList(txtServer.Text, builder.UserID, builder.Password);
 
                     _connection.Close();
 
@@ -82,7 +82,7 @@ namespace Zalvovia.EventBoard.Forms
 
                 }else{
 
-                    OleDbConnectionStringBuilder builder = new OleDbConnectionStringBuilder(connectionString.ConnectionString);
+                    OleDbConnectionStringBuilder builder = new OleDbConnectionStringBuilder(config.ConnectionString);
 
                     txtAccessPath.Text = builder.DataSource;
 
@@ -101,7 +101,7 @@ namespace Zalvovia.EventBoard.Forms
 
         }
 
-        private void txtSave_Click(object sender, EventArgs e)
+        private void btnSave_Click(object sender, EventArgs e)
         {
             // Saving needs a catalog; the list stays empty until it is fetched or restored.
             if (cbDatabases.SelectedItem == null)
@@ -112,9 +112,9 @@ namespace Zalvovia.EventBoard.Forms
 
             ConnectionFileManager manager = new ConnectionFileManager();
 
-            ConnectionCofig connection = new ConnectionCofig();
+            ConnectionCofig config = new ConnectionCofig();
 
-            connection.Type = DatabaseType.SQL;
+            config.Type = DatabaseType.SQL;
 
             SqlConnectionStringBuilder builder = new SqlConnectionStringBuilder();
 
@@ -132,9 +132,9 @@ namespace Zalvovia.EventBoard.Forms
 
                 databaseCon.Close();
 
-                connection.ConnectionString = builder.ToString();
+                config.ConnectionString = builder.ToString();
 
-                manager.Write(connection);
+                manager.Write(config);
 
                 lblMessage.Text = "Connection passed... ";
 
@@ -196,9 +196,9 @@ namespace Zalvovia.EventBoard.Forms
 
             try
             {
-                EventDataManager manager1 = new EventDataManager(_connection);
+                EventDataManager dataManager = new EventDataManager(_connection);
 
-                ICollection<string> databases = manager1.GetSqlServerDatabasList(txtServer.Text,txtUsername.Text, txtPassword.Text);
+                ICollection<string> databases = dataManager.GetSqlServerDatabasList(txtServer.Text,txtUsername.Text, txtPassword.Text);
 
                 foreach (string database in databases)
                 {
@@ -216,7 +216,7 @@ namespace Zalvovia.EventBoard.Forms
 
         private void txtPassword_TextChanged(object sender, EventArgs e)
         {
-            _p = txtPassword.Text;
+            _password = txtPassword.Text;
                 
         }
 
@@ -267,13 +267,13 @@ namespace Zalvovia.EventBoard.Forms
 
                 ConnectionFileManager manager = new ConnectionFileManager();
 
-                ConnectionCofig connection = new ConnectionCofig();
+                ConnectionCofig config = new ConnectionCofig();
 
-                connection.ConnectionString = builder.ConnectionString;
+                config.ConnectionString = builder.ConnectionString;
 
-                connection.Type = DatabaseType.OLE;
+                config.Type = DatabaseType.OLE;
 
-                manager.Write(connection);
+                manager.Write(config);
 
                 lblAccessMessage.Text = "Connection passed...";
 
