@@ -40,7 +40,7 @@ namespace Zalvovia.AlreRia
         {
             const short searchkey = 0;
             const int size = 15;
-            var table = new BtrTableAdapter(Path.Combine(_company.Path, "accbomh.dat"));
+            var table = new BtrTableAdapter(Path.Combine(_company.Path, Company.BOM_HEADER));
             try
             {
                 table.Open();

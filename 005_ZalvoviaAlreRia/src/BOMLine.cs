@@ -74,7 +74,7 @@ namespace Zalvovia.AlreRia
         {
             var lines = new List<BOMLine>();
             var key = BtrBitConverter.GetBytes(bom.Code, 15);
-            var btrAdapter = new BtrTableAdapter(Path.Combine(bom.Company.Path, "accboml.dat"));
+            var btrAdapter = new BtrTableAdapter(Path.Combine(bom.Company.Path, Company.BOM_LINES));
             try
             {
                 btrAdapter.Open();

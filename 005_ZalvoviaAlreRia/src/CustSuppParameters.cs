@@ -73,7 +73,7 @@ namespace Zalvovia.AlreRia
             // Set before the adapter is created, so the file access runs in the context of this
             // company.
             CompanyManager.ParentCompany = _company;
-            BtrTableAdapter btrAdapter = new BtrTableAdapter(Path.Combine(_company.Path, @"accprmdc.dat"));
+            BtrTableAdapter btrAdapter = new BtrTableAdapter(Path.Combine(_company.Path, Company.CUST_SUPP_PARAMETERS));
             try
             {
                 btrAdapter.Open();

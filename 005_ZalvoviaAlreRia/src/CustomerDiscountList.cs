@@ -21,7 +21,7 @@ namespace Zalvovia.AlreRia
             // The parent company is set before the adapter is created, as other code may rely on
             // it being current.
             CompanyManager.ParentCompany = _company;
-            string _filePath = Path.Combine(_company.Path, "accdisc.dat");
+            string _filePath = Path.Combine(_company.Path, Company.CUSTOMER_DISCOUNT);
             BtrTableAdapter _btrAdapter = new BtrTableAdapter(_filePath);
             try
             {

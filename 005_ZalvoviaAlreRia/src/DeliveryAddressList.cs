@@ -33,7 +33,7 @@ namespace Zalvovia.AlreRia
             _deliveryAddresses = new List<DeliveryAddress>();
             // Set before the adapter is created, so the record reads use this company's context.
             CompanyManager.ParentCompany = _company;
-            BtrTableAdapter btrAdapter = new BtrTableAdapter(Path.Combine(_company.Path, @"accdeliv.dat"));
+            BtrTableAdapter btrAdapter = new BtrTableAdapter(Path.Combine(_company.Path, Company.DELIVERY_ADDRESSES));
             try
             {
                 btrAdapter.Open();

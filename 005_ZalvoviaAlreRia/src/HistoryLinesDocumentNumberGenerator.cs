@@ -47,7 +47,7 @@ namespace Zalvovia.AlreRia
         static string FindLastDocumentNumber(Company company)
         {
             SearchForHighestExistingValue sher = new SearchForHighestExistingValue();
-            _tableAdapter = new BtrTableAdapter(Path.Combine(company.Path, @"acchistl.dat"));
+            _tableAdapter = new BtrTableAdapter(Path.Combine(company.Path, Company.HISTORY_LINES));
             try
             {
                 _tableAdapter.Open();

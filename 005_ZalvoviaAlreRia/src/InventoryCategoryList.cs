@@ -23,7 +23,7 @@ namespace Zalvovia.AlreRia
         public void LoadAll()
         {
             CompanyManager.ParentCompany = _company;
-            BtrTableAdapter btrAdapter = new BtrTableAdapter(Path.Combine(_company.Path, @"accicat.dat"));
+            BtrTableAdapter btrAdapter = new BtrTableAdapter(Path.Combine(_company.Path, Company.INVENTORY_CATEGORY));
             try
             {
                 btrAdapter.Open();

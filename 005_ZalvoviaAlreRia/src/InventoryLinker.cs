@@ -82,7 +82,7 @@ namespace Zalvovia.AlreRia
 
             // Every link in the company's store-item link file is read once here, so later lookups
             // see no changes made to the file after construction.
-            BtrTableAdapter linksAdapter = new BtrTableAdapter(Path.Combine(_company.Path, "accstklk.dat"));
+            BtrTableAdapter linksAdapter = new BtrTableAdapter(Path.Combine(_company.Path, Company.INVENTORY_LINK));
             try
             {
                 linksAdapter.Open();

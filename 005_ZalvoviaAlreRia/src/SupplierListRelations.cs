@@ -133,7 +133,7 @@ namespace Zalvovia.AlreRia
         {
             base.Clear();
             CompanyManager.ParentCompany = _company;
-            string _filePath = Path.Combine(_company.Path, "accmasc.dat");
+            string _filePath = Path.Combine(_company.Path, Company.SUPPLIER);
             BtrTableAdapter _btrAdapter = new BtrTableAdapter(_filePath);
             try
             {
