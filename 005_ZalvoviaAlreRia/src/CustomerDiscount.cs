@@ -78,8 +78,8 @@ namespace Zalvovia.AlreRia
 
         private void Pack(BtrCustomerDiscount btrStructure)
         {
-            btrStructure._CustomerCode = BtrBitConverter.GetBytes(_customerCode, 6);
-            btrStructure._ItemCode = BtrBitConverter.GetBytes(_itemCode, 15);
+            btrStructure._CustomerCode = BtrBitConverter.GetBytes(_customerCode, (short)CustomerDiscountIndexFieldSizes.CustomerCode);
+            btrStructure._ItemCode = BtrBitConverter.GetBytes(_itemCode, (short)CustomerDiscountIndexFieldSizes.ItemCode);
             btrStructure._Qty01 = BtrBitConverter.GetBytes(_qty01);
             btrStructure._Qty02 = BtrBitConverter.GetBytes(_qty02);
             btrStructure._Qty03 = BtrBitConverter.GetBytes(_qty03);
