@@ -201,10 +201,10 @@ namespace Zalvovia.AlreRia
         {
             foreach (var bl in _BOMLines)
             {
-                var obj = allItems.FindInventoryItem(bl.ItemCode);
-                if (obj != null)
+                var item = allItems.FindInventoryItem(bl.ItemCode);
+                if (item != null)
                 {
-                    bl.Item = obj;
+                    bl.Item = item;
                 }
 
                 var store = allStores.FindStore(bl.MultiStoreCode);

@@ -47,9 +47,9 @@ namespace Zalvovia.AlreRia
         internal void LoadFromAdapter(BtrTableAdapter btrAdapter)
         {
             // Copy in from a table adapter. Used up opening a list of boms
-            var BOMLine = new BtrBOMLine();
-            btrAdapter.UnPack(BOMLine);
-            Unpack(BOMLine);
+            var line = new BtrBOMLine();
+            btrAdapter.UnPack(line);
+            Unpack(line);
         }
 
         internal string BOMCode { get { return _BOMCode; } }
@@ -130,12 +130,12 @@ namespace Zalvovia.AlreRia
         {
             foreach (var bl in lines)
             {
-                foreach (var mswc in allStores)
+                foreach (var store in allStores)
                 {
-                    if (bl.MultiStoreCode == mswc.StoreCode)
+                    if (bl.MultiStoreCode == store.StoreCode)
                     {
-                        bl.MultiStore = mswc;
-                        break; // break from mswc loop
+                        bl.MultiStore = store;
+                        break; // break from store loop
                     }
                 }
             }

@@ -29,9 +29,9 @@ namespace Zalvovia.AlreRia
                 _btrAdapter.GetFirst();
                 while (!_btrAdapter.EOF)
                 {
-                    CustomerDiscount _customer = new CustomerDiscount(_company);
-                    _customer.LoadFromAdapter(_btrAdapter);
-                    base.Add(_customer);
+                    CustomerDiscount _discount = new CustomerDiscount(_company);
+                    _discount.LoadFromAdapter(_btrAdapter);
+                    base.Add(_discount);
                     _btrAdapter.GetNext();
                 }
             }

@@ -31,13 +31,13 @@ namespace Zalvovia.AlreRia
             // Otherwise the search looks at a different document type.
             int history_line_header_id = 11;
             byte[] docNumberBytes = BtrBitConverter.GetBytes(documentNumber.ToString("D" + documentNumberLen.ToString()), documentNumberLen);
-            byte[] searchTypeBytes = BtrBitConverter.GetBytes((short)history_line_header_id);
+            byte[] documentTypeBytes = BtrBitConverter.GetBytes((short)history_line_header_id);
 
             byte[] docTypeHdrKeyBytes;
             using (MemoryStream mstream = new MemoryStream())
             {
                 mstream.Write(docNumberBytes, 0, docNumberBytes.Length);
-                mstream.Write(searchTypeBytes, 0, searchTypeBytes.Length);
+                mstream.Write(documentTypeBytes, 0, documentTypeBytes.Length);
                 docTypeHdrKeyBytes = mstream.ToArray();
             }
             short index = 6;
@@ -46,15 +46,15 @@ namespace Zalvovia.AlreRia
 
         static string FindLastDocumentNumber(Company company)
         {
-            SearchForHighestExistingValue sher = new SearchForHighestExistingValue();
+            SearchForHighestExistingValue search = new SearchForHighestExistingValue();
             _tableAdapter = new BtrTableAdapter(Path.Combine(company.Path, Company.HISTORY_LINES));
             try
             {
                 _tableAdapter.Open();
-                sher.ValueChecker = new SearchForHighestExistingValue.CheckForValue(DoesDocumentNumberExist);
+                search.ValueChecker = new SearchForHighestExistingValue.CheckForValue(DoesDocumentNumberExist);
                 // The search calls DoesDocumentNumberExist repeatedly through the delegate, so the
                 // adapter has to be open before this line.
-                int trial_value = sher.SearchForHighestInt();
+                int trial_value = search.SearchForHighestInt();
 
                 // The result is formatted as 8 zero-padded digits to match the key width used in
                 // the search.

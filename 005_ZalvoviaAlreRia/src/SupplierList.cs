@@ -75,15 +75,15 @@ namespace Zalvovia.AlreRia
                 // description.
                 if (filterValue.Length > 0)
                 {
-                    int _filesize = 0;
+                    int _keySize = 0;
                     switch(filterType)
                     {
-                        case 0: _filesize = 6; //Code
+                        case 0: _keySize = 6; //Code
                             break;
-                        case 1: _filesize = 40; //Description
+                        case 1: _keySize = 40; //Description
                             break;
                     }
-                    _btrAdapter.GetGreaterOrEqual(BtrBitConverter.GetBytes(filterValue, _filesize), (short)filterType);
+                    _btrAdapter.GetGreaterOrEqual(BtrBitConverter.GetBytes(filterValue, _keySize), (short)filterType);
                 }
                 else
                 {
@@ -152,33 +152,33 @@ namespace Zalvovia.AlreRia
                 // previous page rather than the search start.
                 if (lastValue.Length > 0)
                 {
-                    int _filesize = 0;
+                    int _keySize = 0;
                     switch (filterType)
                     {
                         case 0: //Code
-                            _filesize = 6; 
+                            _keySize = 6; 
                             break;
                         case 1: //Description
-                            _filesize = 40; 
+                            _keySize = 40; 
                             break;
                     }
-                    _btrAdapter.GetGreaterOrEqual(BtrBitConverter.GetBytes(lastValue, _filesize), (short)filterType);
+                    _btrAdapter.GetGreaterOrEqual(BtrBitConverter.GetBytes(lastValue, _keySize), (short)filterType);
                 }
                 else
                 {
                     if (filterValue.Length > 0)
                     {
-                        int _filesize = 0;
+                        int _keySize = 0;
                         switch (filterType)
                         {
                             case 0: //Code
-                                _filesize = 6; 
+                                _keySize = 6; 
                                 break;
                             case 1: //Description
-                                _filesize = 40; 
+                                _keySize = 40; 
                                 break;
                         }
-                        _btrAdapter.GetGreaterOrEqual(BtrBitConverter.GetBytes(filterValue, _filesize), (short)filterType);
+                        _btrAdapter.GetGreaterOrEqual(BtrBitConverter.GetBytes(filterValue, _keySize), (short)filterType);
                     }
                     else
                     {

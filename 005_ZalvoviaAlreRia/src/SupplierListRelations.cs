@@ -140,33 +140,33 @@ namespace Zalvovia.AlreRia
                 _btrAdapter.Open();
                 if (lastValue.Length > 0)
                 {
-                    int _filesize = 0;
+                    int _keySize = 0;
                     switch (searchType)
                     {
                         case 0: //Code
-                            _filesize = 6;
+                            _keySize = 6;
                             break;
                         case 1: //Description
-                            _filesize = 40;
+                            _keySize = 40;
                             break;
                     }
-                    _btrAdapter.GetGreaterOrEqual(BtrBitConverter.GetBytes(lastValue, _filesize), (short)searchType);
+                    _btrAdapter.GetGreaterOrEqual(BtrBitConverter.GetBytes(lastValue, _keySize), (short)searchType);
                 }
                 else
                 {
                     if (searchValue.Length > 0)
                     {
-                        int _filesize = 0;
+                        int _keySize = 0;
                         switch (searchType)
                         {
                             case 0: //Code
-                                _filesize = 6; 
+                                _keySize = 6; 
                                 break;
                             case 1: //Description
-                                _filesize = 40;
+                                _keySize = 40;
                                 break;
                         }
-                        _btrAdapter.GetGreaterOrEqual(BtrBitConverter.GetBytes(searchValue, _filesize), (short)searchType);
+                        _btrAdapter.GetGreaterOrEqual(BtrBitConverter.GetBytes(searchValue, _keySize), (short)searchType);
                     }
                     else
                     {
